@@ -7,10 +7,11 @@ namespace Homework1Part1
         public int vowelCount(string vowel)
         {
             int count = 0;
-            // A null argument throws on Length here.
+            // A null argument throws here.
+            vowel = vowel.ToLowerInvariant();
             for (int i = 0; i < vowel.Length; i++)
             {
-                // Only lowercase a, e, i, o, u match; "AEIOU" gives 0 and "y" is never counted.
+                // "y" is never counted.
                 if (vowel[i] == 'a')
                 {
                     count++;
@@ -56,9 +57,16 @@ namespace Homework1Part1
             for (int i = input.Length - 1; i >= 0; i--)
             {
                 // Each append builds a new string, so reversing n chars copies about n²/2 chars in
-                // total. Reversal is by UTF-16 unit, so a surrogate pair comes back in swapped
-                // order.
-                output = output + input[i];
+                // total.
+                if (i > 0 && char.IsSurrogatePair(input[i - 1], input[i]))
+                {
+                    i--;
+                    output = output + input[i] + input[i + 1];
+                }
+                else
+                {
+                    output = output + input[i];
+                }
             }
             return output;
         }//end reverseString
